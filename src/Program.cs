@@ -20,4 +20,8 @@ public class _UNICA
         Console.WriteLine(trimestre);
     }
 
+    public static void Main()
+    {
+        _principal();
+    }
 }

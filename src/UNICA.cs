@@ -9,4 +9,8 @@ public class UNICA {
         double area = (((double)firstBase + secondBase) * height) / 2.0;
         Console.WriteLine(area);
     }
+
+    public static void Main() {
+        _principal();
+    }
 }
